@@ -42,11 +42,11 @@ namespace Agilent.SA.BaseInst.ResourceCatalog
         private const string InitializingLicenseService = SplashScreenKeys.Root + ".InitializingLicenseService";
 
         private const string InitializingPageFileCheckFailed = SplashScreenKeys.Root + ".InitializingPageFileCheckFailed";
-        
-      /// <summary>
-      /// Paired with SecuritySettingsTitle below, one for the message body and one for the title.
-      /// </summary>
-      private const string SecuritySettingsMsg = SplashScreenKeys.Root + ".SecuritySettingsMsg";
+
+        /// <summary>
+        /// Paired with SecuritySettingsTitle below, one for the message body and one for the title.
+        /// </summary>
+        private const string SecuritySettingsMsg = SplashScreenKeys.Root + ".SecuritySettingsMsg";
         private const string SecuritySettingsTitle = SplashScreenKeys.Root + ".SecuritySettingsTitle";
 
         private const string InitializingNoiseFloorAlignment = SplashScreenKeys.Root + ".InitializingNoiseFloorAlignment";
@@ -109,8 +109,8 @@ namespace Agilent.SA.BaseInst.ResourceCatalog
 
                 case SplashScreenMessageEnum.InitializingPageFileCheckFailed:
                     return SplashScreenKeys.InitializingPageFileCheckFailed;
-                    
-                 case SplashScreenMessageEnum.SecuritySettingsMsg:
+
+                case SplashScreenMessageEnum.SecuritySettingsMsg:
                     return SplashScreenKeys.SecuritySettingsMsg;
 
                 case SplashScreenMessageEnum.SecuritySettingsTitle:
